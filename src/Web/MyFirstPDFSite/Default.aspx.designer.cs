@@ -4,6 +4,6 @@ namespace MyFirstPDFSite
     {
         protected global::System.Web.UI.HtmlControls.HtmlForm form1;
 
-        protected global::System.Web.UI.WebControls.HyperLink GeneratePDFLink;
+        protected global::System.Web.UI.WebControls.LinkButton GeneratePDFLink;
     }
 }
